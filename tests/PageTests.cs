@@ -49,6 +49,7 @@ public class PageTests
 
         var response = await Post(url, page, login(password));
         Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+        Assert.Contains(response.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith(".MONOAUTH="));
         var landing = new Uri(new Uri(url), response.Headers.Location!);
         Assert.Equal(target, landing.AbsolutePath);
         Assert.Equal(HttpStatusCode.OK, (await Client.GetAsync(landing)).StatusCode);

@@ -6,7 +6,7 @@
     <form id="form1" runat="server">
         <h1 id="HeaderLogin" runat="server">Вход</h1>
         <asp:Calendar ID="Calendar1" runat="server" />
-        <asp:Login ID="Login1" runat="server" OnLoggingIn="Login1_LoggingIn" OnAuthenticate="Login1_Authenticate"
+        <asp:Login ID="Login1" runat="server" OnLoggingIn="Login1_LoggingIn" OnAuthenticate="Login1_Authenticate" DestinationPageUrl="Login.aspx"
             TitleText="Вход" UserNameLabelText="Логин:" PasswordLabelText="Пароль:" LoginButtonText="Войти"
             DisplayRememberMe="false" FailureText="" />
         <p id="Help" runat="server">Выберите в календаре сегодняшнюю дату, затем войдите.</p>

@@ -29,13 +29,14 @@ namespace ProgramCodeWebForms
         }
         protected void Login1_Authenticate(object sender, System.Web.UI.WebControls.AuthenticateEventArgs e)
         {
-            // Ordinal, case-sensitive comparison against fixed values.
-            if (Login1.UserName.Equals("планета") && Login1.Password.Equals("земля"))
+            // Ordinal, case-sensitive comparison against a fixed user name and the Password setting.
+            if (Login1.UserName.Equals("планета") && Login1.Password.Equals(System.Web.Configuration.WebConfigurationManager.AppSettings["Password"]))
             {
                 e.Authenticated = true;
-                // Redirect ends the response here, so the Authenticated flag set above is never
-                // acted on by the Login control.
-                Response.Redirect("Login.aspx");
+                // Redirect lets the response go on, so the Login control still acts on the
+                // Authenticated flag set above, signs the user in and leads to its
+                // DestinationPageUrl, this same page.
+                Response.Redirect("Login.aspx", false);
             }
             else
                 HeaderLogin.InnerText = "Не правильный логин или пароль!";

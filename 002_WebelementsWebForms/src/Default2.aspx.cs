@@ -1,5 +1,6 @@
 using System;
 using System.Web;
+using System.Web.Configuration;
 using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -33,14 +34,14 @@ namespace WebelementsWebForms
         protected void Login1_Authenticate(object sender, AuthenticateEventArgs e)
         {
             // Both checks are ordinal and case-sensitive.
-            if (Login1.UserName.Equals("планета") && Login1.Password.Equals("PASSWORD_PLACEHOLDER"))
+            if (Login1.UserName.Equals("планета") && Login1.Password.Equals(WebConfigurationManager.AppSettings["Password"]))
             {
 
                 e.Authenticated = true;
                 
-                // Redirect ends the response, so the LoggedIn handler does not get to set its
-                // greeting.
-                Response.Redirect("/");            
+                // Redirect lets the response go on, so the Login control still signs the user in,
+                // raises LoggedIn and leads to its DestinationPageUrl, this same page.
+                Response.Redirect("/", false);            
 
                 
 
