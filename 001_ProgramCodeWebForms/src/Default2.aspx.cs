@@ -35,7 +35,7 @@ namespace ProgramCodeWebForms
                 e.Authenticated = true;
                 // Redirect lets the response go on, so the Login control still acts on the
                 // Authenticated flag set above, signs the user in and leads to its
-                // DestinationPageUrl, this same page.
+                // DestinationPageUrl, which names the same page.
                 Response.Redirect("Login.aspx", false);
             }
             else

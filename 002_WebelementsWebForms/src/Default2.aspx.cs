@@ -40,7 +40,7 @@ namespace WebelementsWebForms
                 e.Authenticated = true;
                 
                 // Redirect lets the response go on, so the Login control still signs the user in,
-                // raises LoggedIn and leads to its DestinationPageUrl, this same page.
+                // raises LoggedIn and leads to its DestinationPageUrl, which names the same page.
                 Response.Redirect("/", false);            
 
                 
