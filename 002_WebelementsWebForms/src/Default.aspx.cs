@@ -26,7 +26,7 @@ namespace WebelementsWebForms
                     if (Request.Params["Calculate"] != null)
                     {
                         // Degrees to radians: 180 degrees gives pi, so cosine -1 and sine about 0.
-                        double grad2rad = Math.PI * (Double.Parse(Request.Params["Degree"])) / 180;
+                        double grad2rad = Math.PI * Double.Parse(Request.Params["Degree"]) / 180;
 
                         // Parse and ToString use the server culture, so the decimal separator
                         // follows it.

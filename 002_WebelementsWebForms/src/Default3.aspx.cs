@@ -20,8 +20,8 @@ namespace WebelementsWebForms
                     {
                         // A missing or non-numeric field throws, and the empty catch leaves Area
                         // unchanged.
-                        double width = Double.Parse((Width.Value));
-                        double length = Double.Parse((Length.Value));
+                        double width = Double.Parse(Width.Value);
+                        double length = Double.Parse(Length.Value);
 
                         // Width 3 and length 4 give 12.
                         Area.InnerText = (width * length).ToString();
