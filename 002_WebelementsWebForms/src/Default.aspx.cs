@@ -26,12 +26,12 @@ namespace WebelementsWebForms
                     if (Request.Params["Calculate"] != null)
                     {
                         // Degrees to radians: 180 degrees gives pi, so cosine -1 and sine about 0.
-                        double grad2rad = Math.PI * Double.Parse(Request.Params["Degree"]) / 180;
+                        double rad = Math.PI * Double.Parse(Request.Params["Degree"]) / 180;
 
                         // Parse and ToString use the server culture, so the decimal separator
                         // follows it.
-                        cosinus = Math.Cos(grad2rad).ToString();
-                        sinus = Math.Sin(grad2rad).ToString();
+                        cosinus = Math.Cos(rad).ToString();
+                        sinus = Math.Sin(rad).ToString();
                         degree = Request.Params["Degree"];
                     }
                 }
